@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
-using CyviRel.Client.MFDashboardItf;
 using CyviRel.Common.Definitions;
 using Xunit;
 
