@@ -110,7 +110,7 @@ namespace CyviRel.Client.MFDashboardItf
 		/// <summary>
 		/// Initialize
 		/// </summary>
-        void Initialize(System.IntPtr parentWindowHwnd, int posX, int posY, int width, int height, CyviRel.Client.MFDashboardItf.IMFSSRSDataSource paramDataSource, CyviRel.Client.MFDashboardItf.ReportLayoutHint layoutHint, int networkTimeoutMs, int renderingTimeoutMs, int timeoutRetryCount);
+        void Initialize(System.IntPtr parentWindowHwnd, int posX, int posY, int width, int height, IMFSSRSDataSource paramDataSource, ReportLayoutHint layoutHint, int networkTimeoutMs, int renderingTimeoutMs, int timeoutRetryCount);
 		
         /// <summary>
         /// Uninitialize
